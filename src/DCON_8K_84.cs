@@ -10,11 +10,8 @@ namespace LANNOTRA
             try
             {
                 frmRemote8K84 frm = new frmRemote8K84(io, ifOffline);
-                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                {
-                    // The title is set after the modal dialog has already closed.
-                    frm.Text = io.module.ID + "====[" + io.module.Firmware+ "]";
-                }
+                frm.Text = io.module.ID + "====[" + io.module.Firmware+ "]";
+                frm.ShowDialog();
                 // Dispose runs only when no exception is thrown; a failure in the constructor or
                 // ShowDialog skips it and goes to the catch.
                 frm.Dispose();

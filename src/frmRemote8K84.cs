@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace LANNOTRA
+{
+    public class frmRemote8K84 : Form
+    {
+        public frmRemote8K84(CIO io, bool ifOffline)
+        {
+
+        }
+    }
+}
